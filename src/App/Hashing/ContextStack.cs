@@ -15,6 +15,11 @@ namespace App.Hashing
 		{
 			private string label;
 
+			internal ContextEntry(string label)
+			{
+				this.label = label;
+			}
+
 			internal string GetLabel()
 			{
 				return label;
@@ -24,13 +29,18 @@ namespace App.Hashing
 		internal static string PeekLabel()
 		{
 			Stack stack = ContextStack.GetStack();
-			string label = ((ContextStack.ContextEntry)stack.Peek()).GetLabel();
 			// Null unless the stack holds more entries than the table threshold.
 			if (stack.Count <= EmbeddedTables.GetInt(3))
 			{
-				label = null;
+				return null;
 			}
+			string label = ((ContextStack.ContextEntry)stack.Peek()).GetLabel();
 			return label;
+		}
+
+		internal static void Push(string label)
+		{
+			ContextStack.GetStack().Push(new ContextEntry(label));
 		}
 
 		private static readonly LocalDataStoreSlot slot = Thread.AllocateDataSlot();
