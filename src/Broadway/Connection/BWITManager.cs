@@ -430,15 +430,15 @@ namespace Broadway.Connection
                                     // kinds fall through to the stream check below.
                                     if ((itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindFile) || (itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindCD) || (itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindURL))
                                     {
-                                        trackHandled = true;
-                                        // Reading the player is skipped when nobody listens, so an
-                                        // unsubscribed poller costs one state check per tick.
+                                        // When nobody listens, these tracks fall through to the
+                                        // stream check below too.
                                         if (ITPlayerPotion != null)
                                         {
+                                            trackHandled = true;
                                             itunesstate.playerstate = itunesApp.PlayerState;
                                             itunesstate.currentPosition = itunesApp.PlayerPosition;
-                                            ITPlayerPotion(this, itunesstate);
                                             itunesstate.length = itunesApp.CurrentTrack.Duration;
+                                            ITPlayerPotion(this, itunesstate);
                                         }
                                     }
                                 }
