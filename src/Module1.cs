@@ -2,8 +2,13 @@ using System.Windows.Forms;
 
 
 /// <summary>
-/// Holds no members and cannot be subclassed, so it adds no behaviour.
+/// The program's start: opens the main window. Cannot be subclassed.
 /// </summary>
 internal sealed class Module1
 {
+	[System.STAThread]
+	internal static void Main()
+	{
+		Application.Run(new Broadway.BWMainForm());
+	}
 }

@@ -925,7 +925,7 @@ namespace Broadway
             // dspDataSet
             // 
             dspDataSet.DataSetName = StringDecryptor.LookupSharedString(19594);
-            dspDataSet.Locale = new System.Globalization.CultureInfo(StringDecryptor.LookupSharedString(24245));
+            dspDataSet.Locale = System.Globalization.CultureInfo.InvariantCulture;
             dspDataSet.RemotingFormat = (System.Data.SerializationFormat)EmbeddedTables.GetInt(5);
             dspDataSet.Tables.AddRange(new System.Data.DataTable[] { dspDataTable });
             // 
