@@ -32,7 +32,6 @@ namespace iTunesLib
         public ITTrackKind Kind { get; }
         public IITArtworkCollection Artwork { get; }
         public int TrackDatabaseID => 100 + id;
-        public string Time => Duration / 60 + ":" + (Duration % 60).ToString("00");
 
         public string KindAsString
         {

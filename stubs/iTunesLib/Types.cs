@@ -22,8 +22,6 @@ namespace iTunesLib
         string Artist { get; }
         string Album { get; }
         int Duration { get; }
-        string Time { get; }
-        string Location { get; }
         ITTrackKind Kind { get; }
         string KindAsString { get; }
         int TrackDatabaseID { get; }
