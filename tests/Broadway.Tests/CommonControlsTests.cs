@@ -132,5 +132,20 @@ namespace Broadway.Tests
                 Assert.Equal(lastFlashState ? Color.Orange : Color.DimGray, group.Border.Color1);
             }
         }
+
+        [Fact]
+        public void AnimateEndsQuietlyWhenTheBoxIsClosedMeanwhile()
+        {
+            var box = new BWFlashTextBox();
+            Assert.NotEqual(System.IntPtr.Zero, box.Handle);
+            box.Dispose();
+            // Animate's thread body, run where a failure reaches the test rather than ending the process.
+            MethodInfo flash = typeof(BWFlashTextBox).GetMethod("AnimateText_Thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            System.Exception failure = null;
+            var thread = new Thread(() => { try { flash.Invoke(box, new object[] { 1 }); } catch (System.Exception e) { failure = e; } });
+            thread.Start();
+            thread.Join();
+            Assert.Null(failure);
+        }
     }
 }

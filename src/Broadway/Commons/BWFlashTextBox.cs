@@ -123,7 +123,7 @@ namespace Broadway.Commons
             int span = FlashSpanTime;
 
             // Any exception ends the flashing early; the finally block still applies the resting
-            // colours.
+            // colours, unless the control has been closed meanwhile.
             try
             {
                 // Each flash takes two intervals, so 3 flashes at 500 ms last 3000 ms. A count of
@@ -143,10 +143,17 @@ namespace Broadway.Commons
             {
                 // True leaves the control in highlight colours after flashing; false returns it to
                 // normal colours.
-                if (LashFlashState)
-                    AnimateTextFlashingSetColor(FlashTextColor, FlashBackGround, FlashBackGroundFrameColor);
-                else
-                    AnimateTextFlashingSetColor(FlashNormalTextColor, FlashNormalBackGround, FlashNormalBackGroundFrameColor);
+                try
+                {
+                    if (LashFlashState)
+                        AnimateTextFlashingSetColor(FlashTextColor, FlashBackGround, FlashBackGroundFrameColor);
+                    else
+                        AnimateTextFlashingSetColor(FlashNormalTextColor, FlashNormalBackGround, FlashNormalBackGroundFrameColor);
+                }
+                catch (InvalidOperationException)
+                {
+                    // Invoke refuses a control that is closed or disposed; there is nothing left to colour.
+                }
             }
         }
 
