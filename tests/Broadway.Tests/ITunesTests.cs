@@ -130,11 +130,12 @@ namespace Broadway.Tests
         }
 
         [Fact]
-        public void Poller_RaisesStreamEvent_ForPlayingFileTrackWithNoPositionListener()
+        public void Poller_RaisesStreamEvent_ForPlayingFileTrackWithAPositionListener()
         {
             BWITManager m = Attached(NewApp());
             int streamTicks = 0;
             m.ITPlayerPositionForStream += (s, e) => streamTicks++;
+            m.ITPlayerPotion += (s, e) => { };
             BWCommonProperties.ITunesCallsEnabled = true;
             m.Play();
 

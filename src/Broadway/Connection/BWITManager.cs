@@ -371,7 +371,10 @@ namespace Broadway.Connection
         /// </summary>
         public void Dispose()
         {
-            CloseConnection();
+            lock (locker)
+            {
+                CloseConnection();
+            }
         }
 
 
@@ -415,6 +418,8 @@ namespace Broadway.Connection
             // background thread.
             while (true)
             {
+                // Each tick holds the lock, so locked calls and Dispose wait for it to end.
+                lock (locker)
                 try
                 {
                     bool trackHandled = false;
@@ -431,10 +436,10 @@ namespace Broadway.Connection
                                     if ((itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindFile) || (itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindCD) || (itunesApp.CurrentTrack.Kind == ITTrackKind.ITTrackKindURL))
                                     {
                                         // When nobody listens, these tracks fall through to the
-                                        // stream check below too.
+                                        // stream check below too; file tracks always do.
                                         if (ITPlayerPotion != null)
                                         {
-                                            trackHandled = true;
+                                            trackHandled = itunesApp.CurrentTrack.Kind != ITTrackKind.ITTrackKindFile;
                                             itunesstate.playerstate = itunesApp.PlayerState;
                                             itunesstate.currentPosition = itunesApp.PlayerPosition;
                                             itunesstate.length = itunesApp.CurrentTrack.Duration;
